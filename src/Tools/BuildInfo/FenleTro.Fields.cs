@@ -1,0 +1,16 @@
+using UnityEngine;
+
+namespace FenleTro
+{
+    public partial class FenleTro
+    {
+        public const string SAVE_FILENAME = "BuildInfo";
+
+        private static FenleTro instance;
+
+        [SerializeField] private int yearOfBuild, monthOfBuild, dayOfBuild, hourOfBuild, minuteOfBuild, revision;
+        [SerializeField] private bool debugBuild, cheatBuild, adTestBuild, solutionBuild, buildPackages;
+        [SerializeField] private string gameVersion;
+        [SerializeField] private string[] scenes;
+    }
+}
