@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine, which is not on these machines: only the members this project calls.
+// Stand-in for the Unity engine: only the members this project calls.
 using System;
 using System.Collections.Generic;
 
