@@ -1,12 +1,12 @@
 using UnityEngine;
 
-namespace FenleTro
+namespace BuildInfo
 {
-    public partial class FenleTro
+    public partial class BuildInfo
     {
         public const string SAVE_FILENAME = "BuildInfo";
 
-        private static FenleTro instance;
+        private static BuildInfo instance;
 
         [SerializeField] private int yearOfBuild, monthOfBuild, dayOfBuild, hourOfBuild, minuteOfBuild, revision;
         [SerializeField] private bool debugBuild, cheatBuild, adTestBuild, solutionBuild, buildPackages;

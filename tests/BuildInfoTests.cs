@@ -2,14 +2,14 @@ using System;
 using UnityEngine;
 using Xunit;
 
-namespace FenleTro.Tests
+namespace BuildInfo.Tests
 {
-    public class FenleTroTests
+    public class BuildInfoTests
     {
         [Fact]
         public void ConfigureRecordsTheBuild()
         {
-            var info = new FenleTro();
+            var info = new BuildInfo();
             info.Configure(new DateTime(2026, 12, 11, 9, 45, 30), "2.3.1", true, false, true, false, true, new[] { "Menu", "Level1" });
 
             Assert.Equal(new DateTime(2026, 12, 11, 9, 45, 0), info.TimeOfBuild);
@@ -22,12 +22,12 @@ namespace FenleTro.Tests
         [Fact]
         public void GetInfoLoadsTheSavedBuildOnce()
         {
-            Assert.Null(FenleTro.GetInfo());
-            var saved = new FenleTro();
-            Resources.Assets[FenleTro.SAVE_FILENAME] = saved;
-            Assert.Same(saved, FenleTro.GetInfo());
-            Resources.Assets[FenleTro.SAVE_FILENAME] = new FenleTro();
-            Assert.Same(saved, FenleTro.GetInfo());
+            Assert.Null(BuildInfo.GetInfo());
+            var saved = new BuildInfo();
+            Resources.Assets[BuildInfo.SAVE_FILENAME] = saved;
+            Assert.Same(saved, BuildInfo.GetInfo());
+            Resources.Assets[BuildInfo.SAVE_FILENAME] = new BuildInfo();
+            Assert.Same(saved, BuildInfo.GetInfo());
         }
     }
 }

@@ -1,9 +1,9 @@
 using System;
 using UnityEngine;
 
-namespace FenleTro
+namespace BuildInfo
 {
-    public partial class FenleTro : ScriptableObject
+    public partial class BuildInfo : ScriptableObject
     {
         public DateTime TimeOfBuild
         {
@@ -67,11 +67,11 @@ namespace FenleTro
             revision = aRevision;
         }
 
-        public static FenleTro GetInfo()
+        public static BuildInfo GetInfo()
         {
             if (instance == null)
             {
-                instance = Resources.Load<FenleTro>(SAVE_FILENAME);
+                instance = Resources.Load<BuildInfo>(SAVE_FILENAME);
             }
             return instance;
         }
